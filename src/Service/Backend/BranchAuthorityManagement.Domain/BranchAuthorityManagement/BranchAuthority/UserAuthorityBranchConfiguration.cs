@@ -1,0 +1,6 @@
+namespace EvviRel.BranchAuthorityManagement.BranchAuthority;
+
+public class UserAuthorityBranchConfiguration
+{
+    public Guid AuthorityBranchId { get; set; }
+}

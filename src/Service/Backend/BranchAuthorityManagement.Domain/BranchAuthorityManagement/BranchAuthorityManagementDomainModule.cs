@@ -1,0 +1,7 @@
+using Volo.Abp.Modularity;
+
+namespace EvviRel.BranchAuthorityManagement;
+
+public class BranchAuthorityManagementDomainModule : AbpModule
+{
+}
